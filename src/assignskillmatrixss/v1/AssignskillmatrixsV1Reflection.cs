@@ -7,10 +7,10 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.sanedlossintelligences.assignskillmatrixss.v1 {
 
-  /// <summary>Holder for reflection information generated from sanedlossintelligence/assignskillmatrixs/v1/assignskillmatrixs-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/sanedlossintelligence/assignskillmatrixs/v1/assignskillmatrixs-v1.proto</summary>
   public static partial class AssignskillmatrixsV1Reflection {
     #region Descriptor
-    /// <summary>File descriptor for sanedlossintelligence/assignskillmatrixs/v1/assignskillmatrixs-v1.proto</summary>
+    /// <summary>File descriptor for api/sanedlossintelligence/assignskillmatrixs/v1/assignskillmatrixs-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Client code resolves the service and its methods through this descriptor when building
       // typed messages; the value is never null once the type has initialized.

@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.sanedlossintelligences.skillss.v1 {
 
-  /// <summary>Holder for reflection information generated from api/sanedlossintelligence/skillss/v1/skillss-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/sanedlossintelligence/skills/v1/skills-v1.proto</summary>
   public static partial class SkillsV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for api/sanedlossintelligence/skillss/v1/skillss-v1.proto</summary>
+    /// <summary>File descriptor for api/sanedlossintelligence/skills/v1/skills-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Never null once read, because the static constructor has already assigned it.
       get { return descriptor; }

@@ -7,10 +7,10 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.sanedlossintelligences.skillss.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from api/sanedlossintelligence/skillss/v1/skillss-v1-dto.proto</summary>
+  /// <summary>Holder for reflection information generated from api/sanedlossintelligence/skills/v1/skills-v1-dto.proto</summary>
   public static partial class SkillsV1DtoReflection {
     #region Descriptor
-    /// <summary>File descriptor for api/sanedlossintelligence/skillss/v1/skillss-v1-dto.proto</summary>
+    /// <summary>File descriptor for api/sanedlossintelligence/skills/v1/skills-v1-dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Reading this triggers the static constructor, so the first access pays the cost of
       // decoding and building the descriptor. The value is never null once the constructor has
